@@ -6,12 +6,16 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using System.Configuration;
+using Mono.Data.Sqlite;
 
 
 
 public partial class Biohostel_new : System.Web.UI.Page
 {
     int strout;
+    // The cell type that the column chooser gives ticked columns.
+    FarPoint.Web.Spread.CheckBoxCellType cb = new FarPoint.Web.Spread.CheckBoxCellType();
 
 
     # region count
@@ -33,7 +37,10 @@ public partial class Biohostel_new : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-
+        if (!IsPostBack)
+        {
+            Refill(ddlBatch, ddlDegree, ddlBranch, Cbo_HostelName, cbofloorname, Cbo_Room);
+        }
     }
 
     # endregion Page load
@@ -412,6 +419,241 @@ public partial class Biohostel_new : System.Web.UI.Page
 
 
 
+    #endregion
+
+    #region attendance popup
+    /// <summary>
+    /// Ticks or unticks every item of cbo_att to match Select All.
+    /// </summary>
+    protected void SelectAll_CheckedChanged(object sender, EventArgs e)
+    {
+        for (int i = 0; i <= cbo_att.Items.Count - 1; i++)
+        {
+            cbo_att.Items[i].Selected = SelectAll.Checked;
+        }
+        ShowAttendanceChoice();
+    }
+
+    /// <summary>
+    /// Select All is checked exactly when every item of cbo_att is ticked.
+    /// </summary>
+    protected void cbo_att_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        bool all = true;
+        for (int i = 0; i <= cbo_att.Items.Count - 1; i++)
+        {
+            if (cbo_att.Items[i].Selected == false)
+            {
+                all = false;
+            }
+        }
+        SelectAll.Checked = all;
+        ShowAttendanceChoice();
+    }
+
+    /// <summary>
+    /// TextBox1 shows the ticked items' texts joined by "," ("P,A"), or "---Select---" when none is.
+    /// </summary>
+    private void ShowAttendanceChoice()
+    {
+        string text = "";
+        for (int i = 0; i <= cbo_att.Items.Count - 1; i++)
+        {
+            if (cbo_att.Items[i].Selected == true)
+            {
+                text = text == "" ? cbo_att.Items[i].Text : text + "," + cbo_att.Items[i].Text;
+            }
+        }
+        TextBox1.Text = text == "" ? "---Select---" : text;
+    }
+    #endregion
+
+    #region filters
+    protected void ddlBatch_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Refill();
+    }
+
+    protected void ddlDegree_SelectedIndexChanged1(object sender, EventArgs e)
+    {
+        Refill(ddlBranch);
+    }
+
+    protected void ddlBranch_SelectedIndexChanged1(object sender, EventArgs e)
+    {
+        Refill();
+    }
+
+    protected void Cbo_HostelName_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Refill(cbofloorname, Cbo_Room);
+    }
+
+    protected void cbofloorname_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Refill(Cbo_Room);
+    }
+
+    protected void Cbo_Room_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Refill();
+    }
+    #endregion
+
+    #region data
+    /// <summary>
+    /// The filter lists in the order that narrows: each is narrowed by the ones before it.
+    /// </summary>
+    private DropDownList[] Filters
+    {
+        get { return new DropDownList[] { ddlBatch, ddlDegree, ddlBranch, Cbo_HostelName, cbofloorname, Cbo_Room }; }
+    }
+
+    private static readonly string[] FilterColumns = { "batch_year", "degree", "dept_name", "hostel_name", "floor_name", "room_no" };
+
+    private static readonly string[] GridHeaders = { "S.No", "Roll No", "Student Name", "Department", "Morning In", "In Time", "Morning Out",
+        "Evening In", "Out Time", "Evening Out", "Hostel Name", "Present", "Absent", "Attendance", "Floor Name", "Room No", "Date", "Rec No" };
+
+    /// <summary>
+    /// Refills the given filter lists, then the roll number and student name lists, then reloads
+    /// the grid.
+    /// </summary>
+    private void Refill(params DropDownList[] lists)
+    {
+        for (int i = 0; i <= lists.Length - 1; i++)
+        {
+            int above = Array.IndexOf(Filters, lists[i]);
+            FillList(lists[i], FilterColumns[above], FilterColumns[above], above);
+        }
+        FillList(cboroll, "roll_no", "app_no", Filters.Length);
+        FillList(cbostudentname, "stud_name", "app_no", Filters.Length);
+        LoadGrid();
+    }
+
+    private static SqliteConnection Open()
+    {
+        SqliteConnection connection = new SqliteConnection(ConfigurationManager.ConnectionStrings["hostel"].ConnectionString);
+        connection.Open();
+        return connection;
+    }
+
+    /// <summary>
+    /// The condition on student s for the first count filter lists that are not on "All".
+    /// </summary>
+    private string Narrow(SqliteCommand command, int count)
+    {
+        string where = "";
+        for (int i = 0; i < count; i++)
+        {
+            if (Filters[i].SelectedIndex > 0)
+            {
+                where += " AND s." + FilterColumns[i] + " = @f" + i;
+                command.Parameters.AddWithValue("@f" + i, Filters[i].SelectedValue);
+            }
+        }
+        return where;
+    }
+
+    /// <summary>
+    /// "All" first, then the distinct values narrowed by the first above filter lists. A choice
+    /// that is still listed stays chosen, so cboroll and cbostudentname keep theirs.
+    /// </summary>
+    private void FillList(DropDownList list, string text, string value, int above)
+    {
+        string chosen = list.SelectedValue;
+        list.Items.Clear();
+        list.Items.Add("All");
+        using (SqliteConnection connection = Open())
+        using (SqliteCommand command = connection.CreateCommand())
+        {
+            command.CommandText = "SELECT DISTINCT s." + text + ", s." + value + " FROM student s WHERE 1 = 1" + Narrow(command, above) + " ORDER BY s." + text;
+            using (SqliteDataReader reader = command.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    list.Items.Add(new ListItem(Convert.ToString(reader[0]), Convert.ToString(reader[1])));
+                }
+            }
+        }
+        ListItem kept = list.Items.FindByValue(chosen);
+        if (kept != null)
+        {
+            kept.Selected = true;
+        }
+    }
+
+    /// <summary>
+    /// One row per attendance record of the latest day, narrowed by the filters and ordered by
+    /// roll number, then the footer with the Present and Absent totals in columns 11 and 12.
+    /// </summary>
+    private void LoadGrid()
+    {
+        FarPoint.Web.Spread.SheetView sheet = FpSpread7.Sheets[0];
+        sheet.ColumnHeader.Columns.Count = GridHeaders.Length;
+        for (int c = 0; c <= GridHeaders.Length - 1; c++)
+        {
+            sheet.ColumnHeader.Cells[0, c].Text = GridHeaders[c];
+        }
+        sheet.RowCount = 0;
+        int present = 0, absent = 0;
+        using (SqliteConnection connection = Open())
+        using (SqliteCommand command = connection.CreateCommand())
+        {
+            string where = Narrow(command, Filters.Length);
+            if (cboroll.SelectedIndex > 0)
+            {
+                where += " AND s.app_no = @roll";
+                command.Parameters.AddWithValue("@roll", cboroll.SelectedValue);
+            }
+            if (cbostudentname.SelectedIndex > 0)
+            {
+                where += " AND s.app_no = @name";
+                command.Parameters.AddWithValue("@name", cbostudentname.SelectedValue);
+            }
+            if (cbo_att.Items[0].Selected != cbo_att.Items[1].Selected)
+            {
+                where += " AND a.attendance = @attendance";
+                command.Parameters.AddWithValue("@attendance", cbo_att.Items[0].Selected ? "Present" : "Absent");
+            }
+            // Column c of the result is column c of the grid; column 0 is the app_no for the Tag.
+            command.CommandText = "SELECT s.app_no, s.roll_no, s.stud_name, " + (rdb_deptacr.Checked ? "s.dept_acronym" : "s.dept_name")
+                + ", a.morning_in, a.in_time, a.morning_out, a.evening_in, a.out_time, a.evening_out, s.hostel_name,"
+                + " CASE a.attendance WHEN 'Present' THEN '1' ELSE '0' END, CASE a.attendance WHEN 'Absent' THEN '1' ELSE '0' END,"
+                + " a.attendance, s.floor_name, s.room_no, a.att_date, a.rec_no"
+                + " FROM attendance a JOIN student s ON s.app_no = a.app_no"
+                + " WHERE a.att_date = (SELECT MAX(att_date) FROM attendance)" + where + " ORDER BY s.roll_no";
+            using (SqliteDataReader reader = command.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    int row = sheet.RowCount;
+                    sheet.RowCount = row + 1;
+                    sheet.Cells[row, 0].Text = Convert.ToString(row + 1);
+                    for (int c = 1; c <= GridHeaders.Length - 1; c++)
+                    {
+                        sheet.Cells[row, c].Text = Convert.ToString(reader[c]);
+                    }
+                    sheet.Cells[row, 1].Tag = reader[0];
+                    present += Convert.ToInt32(sheet.Cells[row, 11].Text);
+                    absent += Convert.ToInt32(sheet.Cells[row, 12].Text);
+                }
+            }
+        }
+        bool found = sheet.RowCount > 0;
+        if (found)
+        {
+            sheet.RowCount = sheet.RowCount + 1;
+            sheet.Cells[sheet.RowCount - 1, 10].Text = "Total";
+            sheet.Cells[sheet.RowCount - 1, 11].Text = Convert.ToString(present);
+            sheet.Cells[sheet.RowCount - 1, 12].Text = Convert.ToString(absent);
+        }
+        FpSpread7.Visible = found;
+        imgpresent.Visible = found;
+        imgabsent.Visible = found;
+        imglate.Visible = found;
+        imgper.Visible = found;
+        lblnorec.Visible = !found;
+    }
     #endregion
 
     protected void cblcollege_SelectedIndexChanged(object sender, EventArgs e)

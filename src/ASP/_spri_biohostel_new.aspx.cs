@@ -2362,5 +2362,235 @@ public partial class hostelmod_biohostel_new_aspx : global::Biohostel_new, Syste
         #line default
         #line hidden
     }
+    
+    /// <summary>
+    /// The college box: read-only and "---Select---" like TextBox1, a display for the Panel5 popup.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.WebControls.TextBox __BuildControltxt_college() {
+        global::System.Web.UI.WebControls.TextBox @__ctrl;
+        @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+        this.txt_college = @__ctrl;
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(this.Page);
+        @__ctrl.ID = "txt_college";
+        @__ctrl.Height = global::System.Web.UI.WebControls.Unit.Parse("20px", global::System.Globalization.CultureInfo.InvariantCulture);
+        @__ctrl.CssClass = "Dropdown_Txt_Box";
+        @__ctrl.ReadOnly = true;
+        @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Parse("100px", global::System.Globalization.CultureInfo.InvariantCulture);
+        @__ctrl.Font.Bold = true;
+        global::System.Web.UI.WebControls.FontInfo @__fontInfoBuilder43542 = @__ctrl.Font;
+        global::System.String[] @__backingFieldBuilder43542 = new global::System.String[1];
+        @__backingFieldBuilder43542[0] = "Book Antiqua";
+        @__fontInfoBuilder43542.Names = @__backingFieldBuilder43542;
+        @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+        @__ctrl.Text = "---Select---";
+        return @__ctrl;
+    }
+    
+    /// <summary>
+    /// The college popup panel; it has no content.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.WebControls.Panel __BuildControlPanel5() {
+        global::System.Web.UI.WebControls.Panel @__ctrl;
+        @__ctrl = new global::System.Web.UI.WebControls.Panel();
+        this.Panel5 = @__ctrl;
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(this.Page);
+        @__ctrl.ID = "Panel5";
+        @__ctrl.CssClass = "multxtpanel";
+        @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Parse("130px", global::System.Globalization.CultureInfo.InvariantCulture);
+        return @__ctrl;
+    }
+    
+    /// <summary>
+    /// Shows Panel5 as a drop-down beneath txt_college when the box is clicked.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::AjaxControlToolkit.PopupControlExtender __BuildControlPopupControlExtender15() {
+        global::AjaxControlToolkit.PopupControlExtender @__ctrl;
+        @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
+        this.PopupControlExtender15 = @__ctrl;
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(this.Page);
+        @__ctrl.ID = "PopupControlExtender15";
+        @__ctrl.TargetControlID = "txt_college";
+        @__ctrl.PopupControlID = "Panel5";
+        @__ctrl.Position = global::AjaxControlToolkit.PopupControlPopupPosition.Bottom;
+        return @__ctrl;
+    }
+    
+    /// <summary>
+    /// The attendance grid; its columns and rows are set by the code-behind.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::FarPoint.Web.Spread.FpSpread __BuildControlFpSpread7() {
+        global::FarPoint.Web.Spread.FpSpread @__ctrl;
+        @__ctrl = new global::FarPoint.Web.Spread.FpSpread();
+        this.FpSpread7 = @__ctrl;
+        @__ctrl.TemplateControl = this;
+        @__ctrl.ApplyStyleSheetSkin(this.Page);
+        @__ctrl.ID = "FpSpread7";
+        return @__ctrl;
+    }
+    
+    /// <summary>
+    /// Both UpdatePanels need a ScriptManager on the page.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+        global::System.Web.UI.ScriptManager @__ctrl;
+        @__ctrl = new global::System.Web.UI.ScriptManager();
+        this.ScriptManager1 = @__ctrl;
+        @__ctrl.ID = "ScriptManager1";
+        return @__ctrl;
+    }
+    
+    /// <summary>
+    /// The form: the ScriptManager, then every top-level control once, laid out in tables.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+        global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+        this.form1 = @__ctrl;
+        @__ctrl.ID = "form1";
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlScriptManager1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<table>\r\n<tr>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage7());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlddlBatch());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage8());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlddlDegree());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage10());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlddlBranch());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage11());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlCbo_HostelName());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlLabel8());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlcbofloorname());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage12());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlCbo_Room());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage13());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel5());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlcboroll());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td colspan=\"8\">"));
+        @__parser.AddParsedSubObject(this.__BuildControlPanel2());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage14());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlcbostudentname());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td colspan=\"2\">"));
+        @__parser.AddParsedSubObject(this.__BuildControlrdb_deptname());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlrdb_deptacr());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlddlSemYr());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblDuration());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlImage21());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlddlSec());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblSec());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlattfiltertype());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlUpdatePanel1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n</table>\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlpheaderfilter());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlpbodyfilter());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlcpefilter());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlPanel4());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<table>\r\n<tr>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlimgpresent());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllbl_headermorn());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblpresent1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllbl_headereven());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblpresent2());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlimgabsent());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblheaderabsent1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblabsent1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblheaderabsent2());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblabsent2());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlimglate());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllbllatetext());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblmornlate());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllbllate());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblevenlate());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllbllate1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n<td>"));
+        @__parser.AddParsedSubObject(this.__BuildControlimgper());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblmornper());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblpermission());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblevenper());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblpermission1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n</table>\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControllblnorec());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<br />\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlFpSpread7());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+        return @__ctrl;
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    private void __BuildControlTree(hostelmod_biohostel_new_aspx @__ctrl) {
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n<title>Hostel Biometric Attendance</title>\r\n</head>\r\n<body>\r\n"));
+        @__parser.AddParsedSubObject(this.__BuildControlform1());
+        @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public hostelmod_biohostel_new_aspx() {
+        ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/hostelmod/biohostel_new.aspx";
+    }
+    
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    protected override void FrameworkInitialize() {
+        base.FrameworkInitialize();
+        // EnableEventValidation="false": Mono's RadioButton validates its group's posted value even
+        // when no button of the group is ticked, so every postback with an unticked group failed.
+        this.EnableEventValidation = false;
+        this.__BuildControlTree(this);
+    }
 }
 }
