@@ -520,21 +520,18 @@ public partial class Biohostel_new : System.Web.UI.Page
     /// </summary>
     private void Refill(params DropDownList[] lists)
     {
-        for (int i = 0; i <= lists.Length - 1; i++)
+        using (SqliteConnection connection = new SqliteConnection(ConfigurationManager.ConnectionStrings["hostel"].ConnectionString))
         {
-            int above = Array.IndexOf(Filters, lists[i]);
-            FillList(lists[i], FilterColumns[above], FilterColumns[above], above);
+            connection.Open();
+            for (int i = 0; i <= lists.Length - 1; i++)
+            {
+                int above = Array.IndexOf(Filters, lists[i]);
+                FillList(connection, lists[i], FilterColumns[above], FilterColumns[above], above);
+            }
+            FillList(connection, cboroll, "roll_no", "app_no", FilterColumns.Length);
+            FillList(connection, cbostudentname, "stud_name", "app_no", FilterColumns.Length);
+            LoadGrid(connection);
         }
-        FillList(cboroll, "roll_no", "app_no", Filters.Length);
-        FillList(cbostudentname, "stud_name", "app_no", Filters.Length);
-        LoadGrid();
-    }
-
-    private static SqliteConnection Open()
-    {
-        SqliteConnection connection = new SqliteConnection(ConfigurationManager.ConnectionStrings["hostel"].ConnectionString);
-        connection.Open();
-        return connection;
     }
 
     /// <summary>
@@ -543,12 +540,13 @@ public partial class Biohostel_new : System.Web.UI.Page
     private string Narrow(SqliteCommand command, int count)
     {
         string where = "";
+        DropDownList[] filters = Filters;
         for (int i = 0; i < count; i++)
         {
-            if (Filters[i].SelectedIndex > 0)
+            if (filters[i].SelectedIndex > 0)
             {
                 where += " AND s." + FilterColumns[i] + " = @f" + i;
-                command.Parameters.AddWithValue("@f" + i, Filters[i].SelectedValue);
+                command.Parameters.AddWithValue("@f" + i, filters[i].SelectedValue);
             }
         }
         return where;
@@ -558,12 +556,11 @@ public partial class Biohostel_new : System.Web.UI.Page
     /// "All" first, then the distinct values narrowed by the first above filter lists. A choice
     /// that is still listed stays chosen, so cboroll and cbostudentname keep theirs.
     /// </summary>
-    private void FillList(DropDownList list, string text, string value, int above)
+    private void FillList(SqliteConnection connection, DropDownList list, string text, string value, int above)
     {
         string chosen = list.SelectedValue;
         list.Items.Clear();
         list.Items.Add("All");
-        using (SqliteConnection connection = Open())
         using (SqliteCommand command = connection.CreateCommand())
         {
             command.CommandText = "SELECT DISTINCT s." + text + ", s." + value + " FROM student s WHERE 1 = 1" + Narrow(command, above) + " ORDER BY s." + text;
@@ -586,7 +583,7 @@ public partial class Biohostel_new : System.Web.UI.Page
     /// One row per attendance record of the latest day, narrowed by the filters and ordered by
     /// roll number, then the footer with the Present and Absent totals in columns 11 and 12.
     /// </summary>
-    private void LoadGrid()
+    private void LoadGrid(SqliteConnection connection)
     {
         FarPoint.Web.Spread.SheetView sheet = FpSpread7.Sheets[0];
         sheet.ColumnHeader.Columns.Count = GridHeaders.Length;
@@ -596,10 +593,9 @@ public partial class Biohostel_new : System.Web.UI.Page
         }
         sheet.RowCount = 0;
         int present = 0, absent = 0;
-        using (SqliteConnection connection = Open())
         using (SqliteCommand command = connection.CreateCommand())
         {
-            string where = Narrow(command, Filters.Length);
+            string where = Narrow(command, FilterColumns.Length);
             if (cboroll.SelectedIndex > 0)
             {
                 where += " AND s.app_no = @roll";
