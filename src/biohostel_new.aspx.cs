@@ -109,9 +109,10 @@ public partial class Biohostel_new : System.Web.UI.Page
                     }
                 }
             }
-            // The header column count equals the number of names in the list. "Roll No,Attendance"
-            // gives 2, and an empty list still gives 1, because splitting "" yields one element.
-            FpSpread7.Sheets[0].ColumnHeader.Columns.Count = Column.Split(',').GetUpperBound(0) + 1;
+            // The header column count is the number of names in the list plus column 0, which is not
+            // one of the listed columns. "Roll No,Attendance" gives 3, and an empty list still gives
+            // 2, because splitting "" yields one element.
+            FpSpread7.Sheets[0].ColumnHeader.Columns.Count = Column.Split(',').GetUpperBound(0) + 2;
             string[] Values1 = Column.Split(',');
             for (int ts = 0; ts <= Values1.Length - 1; ts++)
             {

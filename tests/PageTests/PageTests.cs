@@ -122,6 +122,8 @@ namespace PageTests
             Assert.Equal("Student Name", page.Headers[2]);
             Assert.Equal(page.Grid.Count, System.Text.RegularExpressions.Regex.Matches(page.Html, "<td><input type=\"checkbox\" disabled").Count);
             Assert.Equal("Bala", page.Grid[1][2]);
+            WebPage saved = OpenHostel().Post("cblsearch$1", "cblsearch$1=Student Name", "tborder=Roll No");
+            Assert.Equal(new[] { "S.No", "Student Name" }, saved.Headers);
         }
 
         [Fact]
