@@ -152,16 +152,16 @@ public partial class Biohostel_new : System.Web.UI.Page
     /// </summary>
     protected void imgpresent_Click(object sender, EventArgs e)
     {
-        Boolean isPrsent = false;
+        Boolean isPresent = false;
         // Pulls the client's grid edits and active row into the sheet before anything is read.
         // Without it, the active row and cell texts would be those of the previous postback.
         FpSpread7.SaveChanges();
-        int activrow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
 
-        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activrow, 1].Tag);
+        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
         // Column 17 must hold integer text; an empty or non-numeric cell throws here before any
         // cell is changed.
-        int rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activrow, 17].Text);
+        int rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activeRow, 17].Text);
 
 
 
@@ -169,37 +169,37 @@ public partial class Biohostel_new : System.Web.UI.Page
         // if it still reads "Present". Other values in that column are left as they are.
         if (lblheaderabsent1.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 4].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 4].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 4].Text = "Pre";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 4].Text = "Pre";
 
             }
         }
         if (lblabsent1.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 6].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 6].Text = "Pre";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text = "Pre";
 
             }
         }
         if (lblabsent2.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 7].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 7].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 7].Text = "Pre";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 7].Text = "Pre";
 
             }
         }
         if (lblpresent2.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 9].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 9].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 9].Text = "Pre";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 9].Text = "Pre";
             }
         }
         string ChkstrS = "";
-        int Rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activrow, 17].Text);
+        int Rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activeRow, 17].Text);
         if (ChkstrS == "")
             ChkstrS = Convert.ToString(Rnk);
         else
@@ -211,22 +211,22 @@ public partial class Biohostel_new : System.Web.UI.Page
         {
             if (FpSpread7.Sheets[0].ColumnHeader.Cells[0, i].Text == "Attendance")
             {
-                FpSpread7.Sheets[0].Cells[activrow, i].Text = "Pre";
-                isPrsent = true;
+                FpSpread7.Sheets[0].Cells[activeRow, i].Text = "Pre";
+                isPresent = true;
                 break;
             }
         }
 
         // If no "Attendance" header exists, the mark goes into the first "Add" column instead. Its
         // Tag of "1" flags that the value came from this fallback.
-        if (isPrsent == false)
+        if (isPresent == false)
         {
             for (int i = 0; i < FpSpread7.Sheets[0].ColumnHeader.Columns.Count; i++)
             {
                 if (FpSpread7.Sheets[0].ColumnHeader.Cells[0, i].Text == "Add")
                 {
-                    FpSpread7.Sheets[0].Cells[activrow, i].Text = "Pre";
-                    FpSpread7.Sheets[0].Cells[activrow, i].Tag = "1";
+                    FpSpread7.Sheets[0].Cells[activeRow, i].Text = "Pre";
+                    FpSpread7.Sheets[0].Cells[activeRow, i].Tag = "1";
                     break;
                 }
             }
@@ -262,46 +262,46 @@ public partial class Biohostel_new : System.Web.UI.Page
     /// </summary>
     protected void imgabsent_Click(object sender, EventArgs e)
     {
-        Boolean isAbsnt = false;
+        Boolean isAbsent = false;
         FpSpread7.SaveChanges();
-        int activrow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
-        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activrow, 1].Tag);
-        int rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activrow, 17].Text);
+        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
+        int rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activeRow, 17].Text);
 
         if (lblheaderabsent1.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 4].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 4].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 4].Text = "Ab";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 4].Text = "Ab";
 
             }
         }
         if (lblabsent1.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 6].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 6].Text = "Ab";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text = "Ab";
 
             }
         }
         if (lblabsent2.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 7].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 7].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 7].Text = "Ab";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 7].Text = "Ab";
 
             }
         }
         if (lblpresent2.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 9].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 9].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 9].Text = "Ab";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 9].Text = "Ab";
 
             }
         }
         string ChkstrS = "";
-        int Rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activrow, 17].Text);
+        int Rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activeRow, 17].Text);
         if (ChkstrS == "")
             ChkstrS = Convert.ToString(Rnk);
         else
@@ -312,20 +312,20 @@ public partial class Biohostel_new : System.Web.UI.Page
         {
             if (FpSpread7.Sheets[0].ColumnHeader.Cells[0, i].Text == "Attendance")
             {
-                FpSpread7.Sheets[0].Cells[activrow, i].Text = "Ab";
-                isAbsnt = true;
+                FpSpread7.Sheets[0].Cells[activeRow, i].Text = "Ab";
+                isAbsent = true;
                 break;
             }
         }
 
-        if (isAbsnt == false)
+        if (isAbsent == false)
         {
             for (int i = 0; i < FpSpread7.Sheets[0].ColumnHeader.Columns.Count; i++)
             {
                 if (FpSpread7.Sheets[0].ColumnHeader.Cells[0, i].Text == "Add")
                 {
-                    FpSpread7.Sheets[0].Cells[activrow, i].Text = "Ab";
-                    FpSpread7.Sheets[0].Cells[activrow, i].Tag = "1";
+                    FpSpread7.Sheets[0].Cells[activeRow, i].Text = "Ab";
+                    FpSpread7.Sheets[0].Cells[activeRow, i].Tag = "1";
                     break;
                 }
             }
@@ -341,25 +341,25 @@ public partial class Biohostel_new : System.Web.UI.Page
     {
         Boolean isLate = false;
         FpSpread7.SaveChanges();
-        int activrow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
 
 
-        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activrow, 1].Tag);
+        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
 
 
         if (lblabsent1.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 6].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 6].Text = "Late";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text = "Late";
 
             }
         }
         if (lblpresent2.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 9].Text == "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 9].Text == "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 9].Text = "Late";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 9].Text = "Late";
 
 
             }
@@ -368,7 +368,7 @@ public partial class Biohostel_new : System.Web.UI.Page
         {
             if (FpSpread7.Sheets[0].ColumnHeader.Cells[0, i].Text == "Attendance")
             {
-                FpSpread7.Sheets[0].Cells[activrow, i].Text = "Late";
+                FpSpread7.Sheets[0].Cells[activeRow, i].Text = "Late";
                 isLate = true;
                 break;
             }
@@ -380,8 +380,8 @@ public partial class Biohostel_new : System.Web.UI.Page
             {
                 if (FpSpread7.Sheets[0].ColumnHeader.Cells[0, i].Text == "Add")
                 {
-                    FpSpread7.Sheets[0].Cells[activrow, i].Text = "Late";
-                    FpSpread7.Sheets[0].Cells[activrow, i].Tag = "1";
+                    FpSpread7.Sheets[0].Cells[activeRow, i].Text = "Late";
+                    FpSpread7.Sheets[0].Cells[activeRow, i].Tag = "1";
                     break;
                 }
             }
@@ -398,22 +398,22 @@ public partial class Biohostel_new : System.Web.UI.Page
     protected void imgpermission_Click(object sender, EventArgs e)
     {
         FpSpread7.SaveChanges();
-        int activrow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
 
-        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activrow, 1].Tag);
+        String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
 
         if (lblpermission1.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 4].Text != "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 4].Text != "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 4].Text = "Per";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 4].Text = "Per";
             }
         }
         if (lblpermission.Visible == false)
         {
-            if (FpSpread7.ActiveSheetView.Cells[activrow, 6].Text != "Present")
+            if (FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text != "Present")
             {
-                FpSpread7.ActiveSheetView.Cells[activrow, 6].Text = "Per";
+                FpSpread7.ActiveSheetView.Cells[activeRow, 6].Text = "Per";
             }
         }
     }
