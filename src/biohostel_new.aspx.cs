@@ -67,11 +67,11 @@ public partial class Biohostel_new : System.Web.UI.Page
             {
                 if (Column != "")
                 {
-                    Column = Column + "," + Convert.ToString(cblsearch.Items[Dp].Value);
+                    Column = Column + "," + cblsearch.Items[Dp].Value;
                 }
                 else
                 {
-                    Column = Convert.ToString(cblsearch.Items[Dp].Value);
+                    Column = cblsearch.Items[Dp].Value;
                 }
             }
         }
@@ -93,8 +93,7 @@ public partial class Biohostel_new : System.Web.UI.Page
         }
         else
         {
-            string Tbox = tborder.Text;
-            string[] Values = Tbox.Split(',');
+            string[] Values = tborder.Text.Split(',');
             FpSpread7.Sheets[0].AllowColumnMove = true;
             FpSpread7.Sheets[0].AllowSort = true;
             for (int ts = 0; ts <= Values.Length - 1; ts++)
@@ -103,7 +102,6 @@ public partial class Biohostel_new : System.Web.UI.Page
                 {
                     if (cblsearch.Items[15].Selected == false)
                     {
-                        string struncolumn = Column + ",Add";
                         tborder.Text = Column;
                         Column = tborder.Text;
                     }
@@ -119,7 +117,7 @@ public partial class Biohostel_new : System.Web.UI.Page
 
                 // Names are written starting at header column 1, so name ts lands in column ts +
                 // 1.
-                FpSpread7.Sheets[0].ColumnHeader.Cells[0, ts + 1].Text = Values1[ts].ToString();
+                FpSpread7.Sheets[0].ColumnHeader.Cells[0, ts + 1].Text = Values1[ts];
 
                 for (int Dp = 0; Dp <= cblsearch.Items.Count - 1; Dp++)
                 {
@@ -156,7 +154,7 @@ public partial class Biohostel_new : System.Web.UI.Page
         // Pulls the client's grid edits and active row into the sheet before anything is read.
         // Without it, the active row and cell texts would be those of the previous postback.
         FpSpread7.SaveChanges();
-        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = FpSpread7.ActiveSheetView.ActiveRow;
 
         String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
         // Column 17 must hold integer text; an empty or non-numeric cell throws here before any
@@ -264,7 +262,7 @@ public partial class Biohostel_new : System.Web.UI.Page
     {
         Boolean isAbsent = false;
         FpSpread7.SaveChanges();
-        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = FpSpread7.ActiveSheetView.ActiveRow;
         String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
         int rnk = Convert.ToInt32(FpSpread7.ActiveSheetView.Cells[activeRow, 17].Text);
 
@@ -341,7 +339,7 @@ public partial class Biohostel_new : System.Web.UI.Page
     {
         Boolean isLate = false;
         FpSpread7.SaveChanges();
-        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = FpSpread7.ActiveSheetView.ActiveRow;
 
 
         String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
@@ -398,7 +396,7 @@ public partial class Biohostel_new : System.Web.UI.Page
     protected void imgpermission_Click(object sender, EventArgs e)
     {
         FpSpread7.SaveChanges();
-        int activeRow = Convert.ToInt32(FpSpread7.ActiveSheetView.ActiveRow);
+        int activeRow = FpSpread7.ActiveSheetView.ActiveRow;
 
         String AppNo = Convert.ToString(FpSpread7.ActiveSheetView.Cells[activeRow, 1].Tag);
 
